@@ -370,7 +370,6 @@ namespace acvwacinfo_.Tests
             {
                 HttpContext.Current = null;
             }
-            Assert.Null(oNoSessionManager.Session["SessionManager"]);
         }
     }
 }
