@@ -100,7 +100,8 @@ namespace example
             long nInstance = 1;
             for (int i = 3; i < args.Length; i++)
             {
-                string sDataItemName = args[i].Split('=')[0], sValue = args[i].Substring(sDataItemName.Length).TrimStart('=');
+                string[] sPair = args[i].Split(new char[] { '=' }, 2);
+                string sDataItemName = sPair[0], sValue = sPair.Length > 1 ? sPair[1] : "";
                 oCallOut.SetDataItem_Start(ref sLinkID, ref sDataItemName, ref nInstance, ref sValue, ref htContextItems);
                 oIlbo.SetDataItem(sLinkID, sDataItemName, nInstance, sValue);
                 oCallOut.SetDataItem_End(ref sLinkID, ref sDataItemName, ref nInstance, ref sValue, ref htContextItems);
