@@ -1504,7 +1504,7 @@ namespace acvwacinfo_
             }
             catch (Exception exx)
             {
-                FillMessageObject("acvwacmaintvw : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("acvwacmaintvw : PreProcess2()", "ILBO0012", exx.Message);
                 throw new System.Exception(exx.Message, exx);
 
             }
@@ -1518,7 +1518,7 @@ namespace acvwacinfo_
             }
             catch (Exception exx)
             {
-                FillMessageObject("acvwacmaintvw : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("acvwacmaintvw : PreProcess2()", "ILBO0012", exx.Message);
                 throw new System.Exception(exx.Message, exx);
 
             }
@@ -1635,7 +1635,7 @@ namespace acvwacinfo_
             }
             catch (Exception exx)
             {
-                FillMessageObject("acvwacmaintvw : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("acvwacmaintvw : PreProcess3()", "ILBO0013", exx.Message);
                 throw new System.Exception(exx.Message, exx);
 
             }
@@ -1649,7 +1649,7 @@ namespace acvwacinfo_
             }
             catch (Exception exx)
             {
-                FillMessageObject("acvwacmaintvw : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("acvwacmaintvw : PreProcess3()", "ILBO0013", exx.Message);
                 throw new System.Exception(exx.Message, exx);
 
             }

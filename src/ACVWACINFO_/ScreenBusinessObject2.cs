@@ -1271,7 +1271,7 @@ namespace acvwacinfo_
             }
             catch (System.Exception ex)
             {
-                FillMessageObject("acvwacprmhstvw : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("acvwacprmhstvw : PreProcess2()", "ILBO0012", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -1283,7 +1283,7 @@ namespace acvwacinfo_
             }
             catch (System.Exception ex)
             {
-                FillMessageObject("acvwacprmhstvw : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("acvwacprmhstvw : PreProcess2()", "ILBO0012", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -1367,7 +1367,7 @@ namespace acvwacinfo_
             }
             catch (System.Exception ex)
             {
-                FillMessageObject("acvwacprmhstvw : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("acvwacprmhstvw : PreProcess3()", "ILBO0013", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -1379,7 +1379,7 @@ namespace acvwacinfo_
             }
             catch (System.Exception ex)
             {
-                FillMessageObject("acvwacprmhstvw : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("acvwacprmhstvw : PreProcess3()", "ILBO0013", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }

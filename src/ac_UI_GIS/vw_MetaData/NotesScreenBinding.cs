@@ -984,7 +984,7 @@ namespace acvwacinfo_
            }
            catch (System.Exception ex)
            {
-               FillMessageObject("acvwacnotesvw : PreProcess1()", "ILBO0011", ex.Message);
+               FillMessageObject("acvwacnotesvw : PreProcess2()", "ILBO0012", ex.Message);
                throw new System.Exception(ex.Message, ex);
            }
        }
@@ -999,7 +999,7 @@ namespace acvwacinfo_
             }
             catch (System.Exception ex)
             {
-                FillMessageObject("acvwacnotesvw : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("acvwacnotesvw : PreProcess2()", "ILBO0012", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -1123,7 +1123,7 @@ namespace acvwacinfo_
            }
            catch (System.Exception ex)
            {
-               FillMessageObject("acvwacnotesvw : PreProcess1()", "ILBO0011", ex.Message);
+               FillMessageObject("acvwacnotesvw : PreProcess3()", "ILBO0013", ex.Message);
                throw new System.Exception(ex.Message, ex);
            }
        }
@@ -1138,7 +1138,7 @@ namespace acvwacinfo_
             }
             catch (System.Exception ex)
             {
-                FillMessageObject("acvwacnotesvw : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("acvwacnotesvw : PreProcess3()", "ILBO0013", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }

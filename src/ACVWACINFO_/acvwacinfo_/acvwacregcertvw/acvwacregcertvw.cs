@@ -1773,7 +1773,7 @@ namespace acvwacinfo_
             }
             catch (Exception exc)
             {
-                FillMessageObject("acvwacregcertvw : PreProcess1()", "ILBO0011", exc.Message);
+                FillMessageObject("acvwacregcertvw : PreProcess2()", "ILBO0012", exc.Message);
                 throw (new Exception(exc.Message, exc));
 
             }
@@ -1793,7 +1793,7 @@ namespace acvwacinfo_
             }
             catch (Exception exc)
             {
-                FillMessageObject("acvwacregcertvw : PreProcess1()", "ILBO0011", exc.Message);
+                FillMessageObject("acvwacregcertvw : PreProcess2()", "ILBO0012", exc.Message);
                 throw (new Exception(exc.Message, exc));
 
             }
@@ -1925,7 +1925,7 @@ namespace acvwacinfo_
             }
             catch (Exception exc)
             {
-                FillMessageObject("acvwacregcertvw : PreProcess1()", "ILBO0011", exc.Message);
+                FillMessageObject("acvwacregcertvw : PreProcess3()", "ILBO0013", exc.Message);
                 throw (new Exception(exc.Message, exc));
 
             }
@@ -1945,7 +1945,7 @@ namespace acvwacinfo_
             }
             catch (Exception exc)
             {
-                FillMessageObject("acvwacregcertvw : PreProcess1()", "ILBO0011", exc.Message);
+                FillMessageObject("acvwacregcertvw : PreProcess3()", "ILBO0013", exc.Message);
                 throw (new Exception(exc.Message, exc));
 
             }

@@ -1403,7 +1403,7 @@ public class ScreenBusinessObject: IILBO,IContext,IIlboCallOut
 		}
 		catch (Exception e)
 		{
-			FillMessageObject("acvwaccomhstvw : PreProcess1()","ILBO0011", e.Message);
+			FillMessageObject("acvwaccomhstvw : PreProcess2()","ILBO0012", e.Message);
 			throw new Exception(e.Message,e);
 		}
 	}
@@ -1417,7 +1417,7 @@ public class ScreenBusinessObject: IILBO,IContext,IIlboCallOut
 		}
 		catch (Exception e)
 		{
-			FillMessageObject("acvwaccomhstvw : PreProcess1()","ILBO0011", e.Message);
+			FillMessageObject("acvwaccomhstvw : PreProcess2()","ILBO0012", e.Message);
 			throw new Exception(e.Message,e);
 		}
 	}
@@ -1515,7 +1515,7 @@ public class ScreenBusinessObject: IILBO,IContext,IIlboCallOut
 		}
 		catch (Exception e)
 		{
-			FillMessageObject("acvwaccomhstvw : PreProcess1()","ILBO0011", e.Message);
+			FillMessageObject("acvwaccomhstvw : PreProcess3()","ILBO0013", e.Message);
 			throw new Exception(e.Message,e);
 		}
 	}
@@ -1529,7 +1529,7 @@ public class ScreenBusinessObject: IILBO,IContext,IIlboCallOut
 		}
 		catch (Exception e)
 		{
-			FillMessageObject("acvwaccomhstvw : PreProcess1()","ILBO0011", e.Message);
+			FillMessageObject("acvwaccomhstvw : PreProcess3()","ILBO0013", e.Message);
 			throw new Exception(e.Message,e);
 		}
 	}

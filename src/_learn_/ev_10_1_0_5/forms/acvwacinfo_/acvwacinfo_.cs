@@ -1867,7 +1867,7 @@ namespace acvwacinfo_
 			}
 			catch (Exception exx)
 			{
-				FillMessageObject("acvwacvw : PreProcess1()", "ILBO0011", exx.Message);
+				FillMessageObject("acvwacvw : PreProcess2()", "ILBO0012", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
 			finally
@@ -1885,7 +1885,7 @@ namespace acvwacinfo_
 			}
 			catch (Exception exx)
 			{
-				FillMessageObject("acvwacvw : PreProcess1()", "ILBO0011", exx.Message);
+				FillMessageObject("acvwacvw : PreProcess2()", "ILBO0012", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
 			finally
@@ -2016,7 +2016,7 @@ namespace acvwacinfo_
 			}
 			catch (Exception exx)
 			{
-				FillMessageObject("acvwacvw : PreProcess1()", "ILBO0011", exx.Message);
+				FillMessageObject("acvwacvw : PreProcess3()", "ILBO0013", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
 			finally
@@ -2034,7 +2034,7 @@ namespace acvwacinfo_
 			}
 			catch (Exception exx)
 			{
-				FillMessageObject("acvwacvw : PreProcess1()", "ILBO0011", exx.Message);
+				FillMessageObject("acvwacvw : PreProcess3()", "ILBO0013", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
 			finally
