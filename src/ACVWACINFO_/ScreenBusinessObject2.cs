@@ -17,8 +17,7 @@ namespace acvwacinfo_
         {
             try
             {
-                Ramco.VW.RT.Web.Controls.IControl ItemReturn = null;
-                return ItemReturn;
+                return null;
             }
             catch (Exception ex)
             {
@@ -36,8 +35,7 @@ namespace acvwacinfo_
         {
             try
             {
-                string sValueReturn = "";
-                return sValueReturn;
+                return "";
             }
             catch (System.Exception ex)
             {
@@ -55,8 +53,7 @@ namespace acvwacinfo_
         {
             try
             {
-                long nReturn = 1;
-                return nReturn;
+                return 1;
             }
             catch (System.Exception ex)
             {
@@ -91,9 +88,7 @@ namespace acvwacinfo_
         {
             try
             {
-                Ramco.VW.RT.Web.Controls.IGlobalVariable oGlo;
-                oGlo = null;
-                return oGlo;
+                return null;
             }
             catch (System.Exception ex)
             {
@@ -200,8 +195,7 @@ namespace acvwacinfo_
         {
             try
             {
-                object sContextValue = true;
-                return sContextValue;
+                return true;
             }
             catch (System.Exception ex)
             {
