@@ -2168,8 +2168,8 @@ namespace acvwacinfo_
 			{
               ISessionManager ISManager;
               ISManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
-              IMessage im = ISManager.GetMessageObject();
-              im.AddMessage(sErrNumber, sErrMessage, sMethod, String.Empty, "5");
+              IMessage IMsg = ISManager.GetMessageObject();
+              IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, String.Empty, "5");
             }
             catch (Exception exx)
             {

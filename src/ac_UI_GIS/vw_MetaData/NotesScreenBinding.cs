@@ -1962,9 +1962,9 @@ namespace acvwacinfo_
 
             try
             {
-                ISessionManager sessionManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
-                IMessage Messages = sessionManager.GetMessageObject();
-                Messages.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
+                ISessionManager ISManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
+                IMessage IMsg = ISManager.GetMessageObject();
+                IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
             catch (Exception)
             {

@@ -2550,10 +2550,9 @@ namespace acvwacinfo_
         {
             try
             {
-                ISessionManager sManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
-                IMessage iMSG = sManager.GetMessageObject();
-                Ramco.VW.RT.Web.Core.IMessage msgErr = iMSG;
-                msgErr.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
+                ISessionManager ISManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
+                IMessage IMsg = ISManager.GetMessageObject();
+                IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
             catch (Exception)
             {
