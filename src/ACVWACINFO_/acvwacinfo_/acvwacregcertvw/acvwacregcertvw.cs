@@ -18,7 +18,7 @@ namespace acvwacinfo_
     public class acvwacregcertvw : IILBO, IContext, IIlboCallOut
     {
 
-        #region Web Form Designer generated code
+        #region ILBO Methods
         public IControl GetControl(string sControlID)
         {
             try

@@ -93,7 +93,7 @@ public class ScreenBusinessObject: IILBO,IContext,IIlboCallOut
 	#endregion
 	
 	
-	#region MyRegion - Callout ILBO Methods
+	#region Other ILBO Methods
 	public long GetDataItemInstances(string sLinkID, string sDataItemName)
 	{
 		try
@@ -225,7 +225,7 @@ public class ScreenBusinessObject: IILBO,IContext,IIlboCallOut
 	}
 	#endregion
 	
-	#region EFIX Release Method - AddViewInfo()
+	#region IIlboCallOut Members
 	#region generic
 	public bool Constructor_Start(ref System.Collections.Generic.Dictionary<string,object> htContextItems)
 	{
@@ -1978,7 +1978,7 @@ public class ScreenBusinessObject: IILBO,IContext,IIlboCallOut
 	}
 	#endregion
 	#endregion
-	#region MyRegion - Other ILBO Methods
+	#region User Defined Methods
 	public void FillMessageObject(string sMethod, string sErrNumber, string sErrMessage)
 	{
 		try

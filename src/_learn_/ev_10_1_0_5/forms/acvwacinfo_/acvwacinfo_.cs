@@ -2622,7 +2622,7 @@ namespace acvwacinfo_
 
 		#endregion
 
-		#region SITE Level
+		#region User Defined Methods
 		public void FillMessageObject(string sMethod, string sErrNumber, string sErrMessage)
 		{
 			try
@@ -2642,7 +2642,7 @@ namespace acvwacinfo_
 		}
 		#endregion
 
-		#region IContext Members
+		#region Begin/End Methods
 
 		public bool BeginPerformTask_Start(System.AsyncCallback cb, Ramco.VW.RT.State.VWRequestState reqState, ref System.Collections.Generic.Dictionary<string, object> htContextItems)
 		{
