@@ -2171,7 +2171,7 @@ namespace acvwacinfo_
               IMessage IMsg = ISManager.GetMessageObject();
               IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, String.Empty, "5");
             }
-            catch (Exception exx)
+            catch (Exception)
             {
             }
         }

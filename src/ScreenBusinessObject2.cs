@@ -1764,7 +1764,7 @@ namespace acvwacinfo_
                 IMsg = ISManager.GetMessageObject();
                 IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
-            catch (System.Exception ex)
+            catch (System.Exception)
             {
             }
         }

@@ -2631,7 +2631,7 @@ namespace acvwacinfo_
 				IMessage IMsg = ISManager.GetMessageObject();
 				IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
 			}
-			catch (Exception exx)
+			catch (Exception)
 			{
 				//Doing Nothing
 			}
